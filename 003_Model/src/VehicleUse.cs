@@ -1,0 +1,9 @@
+namespace Model
+{
+    public class VehicleUse : DataAccess.VehicleUse
+    {
+        public VehicleUse()
+            : base()
+        { }
+    }
+}
