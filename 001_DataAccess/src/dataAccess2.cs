@@ -1480,4 +1480,78 @@ namespace DataAccess
 		#endregion
 	}
 	#endregion
+
+	#region Refrigerant
+	public class Refrigerant
+	{
+		private string _type;
+		private double _GWP;
+		private double[] _xLLY;
+
+		public Refrigerant()
+		{
+			VGHGDS.VehicleUseRow[] rows = (VGHGDS.VehicleUseRow[])DataHandler.dsVGHG.VehicleUse.Select();
+
+			_xLLY = new double[rows.Length + 1];
+			for (int k = 1; k <= rows.Length; k++)
+			{
+				if (!String.IsNullOrEmpty(rows[k - 1].CarSVR)) _xLLY[k] = Double.Parse(rows[k - 1].CarSVR);
+			}
+		}
+
+		public void Add()
+		{
+			DataHandler.dsVGHG.Refrigerant.Rows.Add(_type, _GWP.ToString());
+		}
+
+		public void GetByType(string type)
+		{
+			foreach (VGHGDS.RefrigerantRow row in DataHandler.dsVGHG.Refrigerant.Rows)
+			{
+				if (row.Type == type)
+				{
+					_type = type;
+					_GWP = Double.Parse(row.GWP);
+					return;
+				}
+			}
+			Common.TraceLogger.l.TraceError("\r\tERROR: Unrecognized Refrigerant Type \"" + type +
+				"\" in GetByType\r");
+		}
+
+		#region public getters and setters
+		public string type
+		{
+			get
+			{
+				return _type;
+			}
+			set
+			{
+				_type = value;
+			}
+		}
+
+		public double GWP
+		{
+			get
+			{
+				return _GWP;
+			}
+			set
+			{
+				_GWP = value;
+			}
+		}
+
+		public double[] xLLY
+		{
+			get
+			{
+				return _xLLY;
+			}
+		}
+		#endregion
+	}
+	#endregion
 }
