@@ -1554,4 +1554,371 @@ namespace DataAccess
 		#endregion
 	}
 	#endregion
+
+	#region Economics
+	public class Economics
+	{
+		private double _payback;
+		private double _fine;
+		private double _gap;
+		private double _threshCost;
+		private double _lifeCarVMT;
+		private double _lifeTrkVMT;
+		private double[] _DRx;
+		private double[] _DRc;
+
+		public Economics()
+		{
+		}
+
+		public void GetForScenario(int scenarioID)
+		{
+			foreach (VGHGDS.EconomicsRow row in DataHandler.dsVGHG.Economics.Rows)
+			{
+				if (row.ScenarioID == scenarioID.ToString())
+				{
+					_payback = row.PayPeriod;
+					_fine = row.CafeFine;
+					_gap = row.Gap;
+					_threshCost = row.ThreshCost;
+					_lifeCarVMT = row.CarLifeVMT;
+					_lifeTrkVMT = row.TrkLifeVMT;
+
+					int years = DataHandler.dsVGHG.VehicleUse.Rows.Count;
+					_DRx = new double[years + 1];
+					_DRc = new double[years + 1];
+					for (int k = 1; k <= years; k++)
+					{
+						_DRx[k] = 1 / Math.Pow(1 + row.DiscountRate, k - 1);
+						_DRc[k] = _DRx[k] * Math.Pow(1 + row.CO2IncrRate, k - 1);
+					}
+				}
+			}
+		}
+
+		#region public getters and setters
+		public double payback
+		{
+			get
+			{
+				return _payback;
+			}
+		}
+
+		public double fine
+		{
+			get
+			{
+				return _fine;
+			}
+		}
+
+		public double gap
+		{
+			get
+			{
+				return _gap;
+			}
+		}
+
+		public double threshCost
+		{
+			get
+			{
+				return _threshCost;
+			}
+		}
+
+		public double lifeCarVMT
+		{
+			get
+			{
+				return _lifeCarVMT;
+			}
+		}
+
+		public double lifeTrkVMT
+		{
+			get
+			{
+				return _lifeTrkVMT;
+			}
+		}
+
+		public double[] DRx
+		{
+			get
+			{
+				return _DRx;
+			}
+		}
+
+		public double[] DRc
+		{
+			get
+			{
+				return _DRc;
+			}
+		}
+		#endregion
+	}
+	#endregion
+
+	#region Manufacturer
+	public class Manufacturer
+	{
+		private string _name;
+		private int _scenarioID;
+		private double _carSales;
+		private double _trkSales;
+		private double _TotTechCost;
+		private double _carTechCost;
+		private double _trkTechCost;
+		private double _Co2trg;
+		private double _Co2avg;
+		private double _kWhMiavg;
+		private double _carCo2trg;
+		private double _trkCo2trg;
+		private double _carLoLimit;
+		private double _trkLoLimit;
+		private double[] _carCo2avg = new double[3];
+		private double[] _trkCo2avg = new double[3];
+		private double[] _carkWhMiavg = new double[3];
+		private double[] _trkkWhMiavg = new double[3];
+		private int[] _VehicleIDs;
+
+		public Manufacturer()
+		{
+		}
+
+		public void GetVehicleIDs(int sid, string mfr, string fleetType)
+		{
+			ArrayList al = new ArrayList();
+			al.Add(0);
+			foreach (VGHGDS.VehicleRow row in DataHandler.dsVGHG.Vehicle.Select("", "ID ASC"))
+			{
+				if (row.ScenarioID == sid.ToString() && row.Manufacturer == mfr &&
+					(fleetType == "A" || row.fleetType == fleetType))
+				{
+					al.Add(row.ID);
+				}
+			}
+			_VehicleIDs = (int[])al.ToArray(typeof(int));
+		}
+
+		#region public getters and setters
+		public string name
+		{
+			get
+			{
+				return _name;
+			}
+			set
+			{
+				_name = value;
+			}
+		}
+
+		public int scenarioID
+		{
+			get
+			{
+				return _scenarioID;
+			}
+			set
+			{
+				_scenarioID = value;
+			}
+		}
+
+		public double carSales
+		{
+			get
+			{
+				return _carSales;
+			}
+			set
+			{
+				_carSales = value;
+			}
+		}
+
+		public double trkSales
+		{
+			get
+			{
+				return _trkSales;
+			}
+			set
+			{
+				_trkSales = value;
+			}
+		}
+
+		public double TotTechCost
+		{
+			get
+			{
+				return _TotTechCost;
+			}
+			set
+			{
+				_TotTechCost = value;
+			}
+		}
+
+		public double carTechCost
+		{
+			get
+			{
+				return _carTechCost;
+			}
+			set
+			{
+				_carTechCost = value;
+			}
+		}
+
+		public double trkTechCost
+		{
+			get
+			{
+				return _trkTechCost;
+			}
+			set
+			{
+				_trkTechCost = value;
+			}
+		}
+
+		public double Co2trg
+		{
+			get
+			{
+				return _Co2trg;
+			}
+			set
+			{
+				_Co2trg = value;
+			}
+		}
+
+		public double Co2avg
+		{
+			get
+			{
+				return _Co2avg;
+			}
+			set
+			{
+				_Co2avg = value;
+			}
+		}
+
+		public double kWhMiavg
+		{
+			get
+			{
+				return _kWhMiavg;
+			}
+			set
+			{
+				_kWhMiavg = value;
+			}
+		}
+
+		public double carCo2trg
+		{
+			get
+			{
+				return _carCo2trg;
+			}
+			set
+			{
+				_carCo2trg = value;
+			}
+		}
+
+		public double trkCo2trg
+		{
+			get
+			{
+				return _trkCo2trg;
+			}
+			set
+			{
+				_trkCo2trg = value;
+			}
+		}
+
+		public double carLoLimit
+		{
+			get
+			{
+				return _carLoLimit;
+			}
+			set
+			{
+				_carLoLimit = value;
+			}
+		}
+
+		public double trkLoLimit
+		{
+			get
+			{
+				return _trkLoLimit;
+			}
+			set
+			{
+				_trkLoLimit = value;
+			}
+		}
+
+		public double[] carCo2avg
+		{
+			get
+			{
+				return _carCo2avg;
+			}
+		}
+
+		public double[] trkCo2avg
+		{
+			get
+			{
+				return _trkCo2avg;
+			}
+		}
+
+		public double[] carkWhMiavg
+		{
+			get
+			{
+				return _carkWhMiavg;
+			}
+		}
+
+		public double[] trkkWhMiavg
+		{
+			get
+			{
+				return _trkkWhMiavg;
+			}
+		}
+
+		public int[] VehicleIDs
+		{
+			get
+			{
+				return _VehicleIDs;
+			}
+		}
+		#endregion
+	}
+	#endregion
+
+	public class Credit
+	{
+	}
 }
