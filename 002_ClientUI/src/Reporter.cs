@@ -123,7 +123,7 @@ namespace ClientUI
             cySales[cy, mi, 1] = mf.trkSales;
             cySales[cy, mi, 2] = mf.trkSales + mf.carSales;
 
-            if (sn_fleetType == (int)FleetType.Combined)
+            if (sn_fleetType == (int)Common.Scenario.FleetType.CarTruck)
             {
                 cyCo2trg[cy, mi, iType] = mf.Co2trg;
                 cyCo2avg[cy, mi, iType] = mf.Co2avg;

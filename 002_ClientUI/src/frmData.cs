@@ -551,7 +551,7 @@ namespace ClientUI
             if (ofdD.ShowDialog() == DialogResult.OK)
             {
                 scenarioFile = ofdD.FileName;
-                int pos = scenarioFile.LastIndexOf("\\") + 1;
+                int pos = scenarioFile.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
                 inputPath = scenarioFile.Substring(0, pos);
             }
             ofdD.RestoreDirectory = true;
@@ -967,22 +967,22 @@ namespace ClientUI
             }
             this.grdV.Columns[4].HeaderText = "Model";
             int j = 0;
-            for (int i = 7; i < 14; i++)
+            for (int i = 8; i < 15; i++)
             {
                 this.grdV.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 this.grdV.Columns[i].HeaderText = "Sales-" + j;
                 j++;
             }
     
-            this.grdV.Columns[17].HeaderText = "Co2-Pipe";
-            this.grdV.Columns[17].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            this.grdV.Columns[18].HeaderText = "Co2-Pipe";
+            this.grdV.Columns[18].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
             for (int i = 3; i < 12; i++)
             {
                 this.grdV.Columns[i].Visible = true;
             }
             this.grdV.Columns[7].Visible = false;
-            this.grdV.Columns[17].Visible = true;
+            this.grdV.Columns[18].Visible = true;
 
 
             grdV.Rows[0].Selected = true;
