@@ -694,7 +694,7 @@ namespace ClientUI
         {
              // Display log file in Notepad
             string logFile = scenarioName + ".log";
-            System.Diagnostics.Process.Start("NotePad.exe", scenarioPath + logFile);
+            System.Diagnostics.Process.Start("NotePad.exe", "\"" + scenarioPath + logFile + "\"");
         }
 
         private void GenerateOutputFiles()

@@ -1,0 +1,9 @@
+<?xml version="1.0" encoding="utf-8"?>
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
+  <xsl:include href="table.xsl"/>
+  <xsl:template match="/">
+    <xsl:call-template name="table">
+      <xsl:with-param name="rows" select="*/Vehicle"/>
+    </xsl:call-template>
+  </xsl:template>
+</xsl:stylesheet>
