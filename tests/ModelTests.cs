@@ -18,10 +18,11 @@ namespace Tests
         [Theory]
         [InlineData(1, "co2", 250)]
         [InlineData(2, "co2", 280.7692308)]
-        [InlineData(2, "mpg", 0.0035616438)]
+        [InlineData(2, "mpg", 278.1628535)]
         [InlineData(3, "co2", 279.8844623)]
         [InlineData(3, "mpg", 274.8941312)]
         [InlineData(4, "co2", 285.3846154)]
+        [InlineData(4, "mpg", 281.2894985)]
         public void ComputeTargetForEachFunctionAndTargetType(int function, string type, double expected)
         {
             LoaderTests.LoadSamples(1);

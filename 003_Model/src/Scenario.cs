@@ -230,7 +230,8 @@ namespace Model
                     d = b;
                 }
 
-                inCo2i += sales * d;
+                // an mpg target is the harmonic sales-weighted mean of the vehicles' mpg values
+                inCo2i += base.targetType.ToLower() == "mpg" ? sales / d : sales * d;
             }
 
             switch (base.targetType.ToLower())
@@ -343,7 +344,7 @@ namespace Model
                 {
                     c = (b) + tc * e;
                 }
-                liCo2g += sales * c;
+                liCo2g += base.targetType.ToLower() == "mpg" ? sales / c : sales * c;
             }
             switch (base.targetType.ToLower())
             {
