@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using ClientUI;
@@ -42,6 +44,53 @@ namespace Tests
             Call(form, "mnuFOpen_Click", form, EventArgs.Empty);
             timer.Dispose();
             return form;
+        }
+
+        // Runs an action of the form, answering each message box it shows; returns their texts.
+        internal static List<string> Answering(Action action)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (!(f is frmData))
+                    {
+                        shown.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = DialogResult.OK;
+                        return;
+                    }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Dispose(); }
+            return shown;
+        }
+
+        [Fact]
+        public void OutputErrorsAreShown()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "vghg-err-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string saved = Settings.Default.OutputDirectory;
+            using (var form = new frmData())
+            {
+                form.Show();
+                string xsl = Path.Combine(dir, "bad.xsl"), xml = Path.Combine(dir, "in.xml");
+                File.WriteAllText(xsl, "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'>" +
+                    "<xsl:template match='/'><xsl:no-such-element/></xsl:template></xsl:stylesheet>");
+                File.WriteAllText(xml, "<a/>");
+                var shown = Answering(() => Call(form, "TransformXml", xml, xsl, Path.Combine(dir, "out.xls")));
+                Assert.StartsWith(xsl + ": ", Assert.Single(shown));
+
+                // a file stands where the scenario's folder is to be copied
+                File.WriteAllText(Path.Combine(dir, "One Fleet"), "");
+                Settings.Default.OutputDirectory = dir;
+                SetField(form, "FilepathList", new List<string> { dir + "/" });
+                SetField(form, "ScenarioNameList", new List<string> { "One Fleet" });
+                try { Assert.Single(Answering(() => Call(form, "copyFilesToOutputDirectory"))); }
+                finally { Settings.Default.OutputDirectory = saved; }
+            }
+            Directory.Delete(dir, true);
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace Tests
         static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
 
         // Runs one scenario as picRun_Click does: BuildDataSet, Driver.Go, GenerateOutputFiles.
-        static string RunScenario(int id)
+        static string RunScenario(int id, Action edit = null)
         {
             Environment.CurrentDirectory = Bin;
             var form = new frmData();
@@ -25,6 +25,7 @@ namespace Tests
             string dir = Bin + "Output/" + Field<string>(form, "scenarioName") + "/";
             SetField(form, "scenarioPath", dir);
             Directory.CreateDirectory(dir);
+            edit?.Invoke();
             new Driver().Go(id);
             Call(form, "GenerateOutputFiles");
             return dir;
@@ -63,6 +64,9 @@ namespace Tests
             Assert.True(Results("Alpha")[0].CmbcyCo2avg <= Results("Alpha")[0].CmbcyCo2trg);
             Assert.Equal(8, Steps("Beta", "1"));
             Assert.True(Results("Beta")[0].CmbcyCo2avg > Results("Beta")[0].CmbcyCo2trg);
+            // Pack 1 cuts the Compact's tailpipe CO2 from 261 to 242.16 g/mi; its refrigerant CO2 stays on top.
+            var step = DataHandler.dsVGHG.StepResult.Select("[Manufacturer] = 'Alpha' And [Cycle] = '1' And [IndexNo] = '1' And [TechPackNo] = '1'");
+            Assert.True(double.Parse(((VGHGDS.StepResultRow)step[0]).Co2n) > 250);
         }
 
         [Fact]
@@ -76,6 +80,23 @@ namespace Tests
             Assert.Equal(8, Steps("Beta", "1"));
             var fleet = Results("Fleet")[0];
             Assert.Equal(Results("Alpha")[0].CmbcySales + Results("Beta")[0].CmbcySales, fleet.CmbcySales);
+            var baseline = DataHandler.dsVGHG.StepResult.Select("[Step] = '0'").Cast<VGHGDS.StepResultRow>().ToArray();
+            Assert.Equal(4, baseline.Length);
+            Assert.All(baseline, r => Assert.True(double.Parse(r.CarCo2avgn) > 0 && double.Parse(r.TruckCo2avgn) > 0 && double.Parse(r.Co2avg) > 0));
+        }
+
+        // Alpha's Sedan sells nothing in cycle 1 (its packs never rank) and the truck target is out of reach:
+        // the cars reach their low limit, the truck packs run out and the run goes on to cycle 2.
+        [Fact]
+        public void TradingStopsWhenNeitherFleetCanTakeAnotherPack()
+        {
+            RunScenario(2, () =>
+            {
+                DataHandler.dsVGHG.Vehicle[1].AnnualSalesCycle1 = "0";
+                DataHandler.dsVGHG.Target.FindByScenarioIDCycle("2", 1).TrkA = 200;
+            });
+            Assert.Equal(2, Results("Alpha").Length);
+            Assert.True(Results("Alpha")[0].CmbcyCo2avg > Results("Alpha")[0].CmbcyCo2trg);
         }
 
         [Fact]
@@ -108,6 +129,20 @@ namespace Tests
             finally
             {
                 Settings.Default.log_vehsteps = saved;
+            }
+        }
+
+        [Fact]
+        public void RunHandlerSkipsAScenarioWhoseFileIsMissing()
+        {
+            Environment.CurrentDirectory = Bin;
+            using (var form = OpenSample())
+            {
+                SetField(form, "scenarioFile", Path.Combine(LoaderTests.Root(), "tests", "data", "MissingMarket.xls"));
+                SetField(form, "outputPath", Bin + "Output/");
+                var shown = Answering(() => Call(form, "picRun_Click", form, EventArgs.Empty));
+                Assert.Equal(new[] { LoaderTests.Input("") + "/Market2.xls was not found!" }, shown);
+                Assert.Equal(new[] { "One Fleet", "Car Truck No Trading" }, Field<System.Collections.Generic.List<string>>(form, "ScenarioNameList"));
             }
         }
 

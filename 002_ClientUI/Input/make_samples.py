@@ -1,6 +1,6 @@
 #!/usr/bin/python3
 # Writes the sample input workbooks beside this script (Debian's python3-xlwt), and the
-# workbook with a wrong Scenarios header that the tests use into ../../tests/data.
+# workbooks with a wrong Scenarios header and with a missing market file that the tests use into ../../tests/data.
 import os
 import xlwt
 
@@ -45,6 +45,9 @@ book('Scenarios.xls', [('Scenarios', scenarios), ('Economics', economics), ('Tar
 bad = [list(scenarios[0]), scenarios[1]]
 bad[0][1] = 'Title'
 book('BadScenario.xls', [('Scenarios', bad)], os.path.join(here, '..', '..', 'tests', 'data'))
+missing = [scenarios[0], scenarios[1], scenarios[2][:9] + ['Market2.xls'] + files[1:], scenarios[3]]
+book('MissingMarket.xls', [('Scenarios', missing), ('Economics', economics), ('Target', target)],
+     os.path.join(here, '..', '..', 'tests', 'data'))
 
 age = [['Year', 'Car Survival Rate', 'Truck Survival Rate', 'Car VMT', 'Truck VMT']] + \
       [[y, round(0.99 ** (y - 1) * (1 - 0.03 * (y - 1)), 4), round(0.985 ** (y - 1) * (1 - 0.025 * (y - 1)), 4),

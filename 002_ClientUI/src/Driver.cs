@@ -337,9 +337,6 @@ namespace ClientUI
     {
       StepResult sr = new StepResult();   // used in FWT logging
 
-      // Add record for baseline
-      sr.Add(mf.scenarioID, mf.name, cy, "", mf.Co2trg, mf.carCo2avg[2], mf.trkCo2avg[2], mf.Co2avg, mf.TotTechCost);
-
       bool carMaxCo2Avg = false;
       bool trkMaxCo2Avg = false;
       bool isCarLowLimMet = false;
@@ -366,6 +363,9 @@ namespace ClientUI
 
       mf.carkWhMiavg[2] = mf.carkWhMiavg[1];
       mf.trkkWhMiavg[2] = mf.trkkWhMiavg[1];
+
+      // Add record for baseline
+      sr.Add(mf.scenarioID, mf.name, cy, "", mf.Co2trg, mf.carCo2avg[2], mf.trkCo2avg[2], mf.Co2avg, mf.TotTechCost);
 
       string msg = "\t" + mf.name + Environment.NewLine;
       msg += "\tBaseline Co2avg(C) = " + mf.carCo2avg[1].ToString(".00") +
@@ -512,6 +512,7 @@ namespace ClientUI
           }   // endif reachedMaxCycleValue
 
         }   // endif !((carMaxCo2Avg || isCarLowLimMet) && (trkMaxCo2Avg || isTrkLowLimMet))
+        else break;   // neither fleet can take another pack: no further improvement possible
 
         // Check if all packs have been used / applied.
         mf.AllPacksUsed = mf.AreAllPacksUsed(vehicles);
@@ -731,6 +732,9 @@ namespace ClientUI
         {
           TechPack tp = v.TechPacks[ti];
 
+          // determine the refrigerant type of the pack
+          v.refrigType[ti]    = tp.refrigType == "NC" ? v.refrigType[tp.techApp] : tp.refrigType;
+
           double refrigCO2Equiv = re.ComputeGWPFactor(v.refrigType[ti], v.refrigType[tp.techApp]);
 
           double potCo2       = v.tpCo2t[tp.techApp, 2];
@@ -741,9 +745,6 @@ namespace ClientUI
 
           double bkWhMi       = v.kWhMi[tp.techApp, 2];
           double pkWhMi       = v.kWhMi[ti, 2];
-
-          // determine the refrigerant type of the pack
-          v.refrigType[ti]    = tp.refrigType == "NC" ? v.refrigType[tp.techApp] : tp.refrigType;
 
           // GWP factor of the pack's refrigerant relative to the one it builds on
           GWPfactor           = re.ComputeGWPFactor(v.refrigType[ti], v.refrigType[tp.techApp]);

@@ -62,7 +62,8 @@ namespace ClientUI
 
                     vehicle.tpCo2t[k, 1] = vehicle.tpCo2t[techPack.techApp, 2];
 
-                    // Compute refrigerant multiplier
+                    // Compute refrigerant multiplier from the pack's refrigerant type
+                    vehicle.refrigType[k] = techPack.refrigType == "NC" ? vehicle.refrigType[techPack.techApp] : techPack.refrigType;
                     double rxg = refr.ComputeGWPFactor(vehicle.refrigType[k], vehicle.refrigType[techPack.techApp]);
 
                     if (vehicle.TEB[k] == 1)

@@ -83,13 +83,13 @@ namespace ClientUI
             x2 += "\t    TP13\t    TP14\t    TP15\t    TP16\t    TP17\t    TP18\t    TP19\t    TP20\t";
             x2 += "TP21\t TP22\t TP23\t TP24\t TP25\t TP26\t TP27\t TP28\t TP29\t TP30\t";
             x2 += "TP31\t TP32\t TP33\t TP34\t TP35\t TP36\t TP37\t TP38\t TP39\t TP40\t";
-            x2 += "TP41\t TP42\t TP33\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
+            x2 += "TP41\t TP42\t TP43\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
 
             x3 = Environment.NewLine + "  MFR\tIndexNo\tno\ttype\tfleet\t  Sales\t     TP00\tTP01\tTP02\tTP03\tTP04\tTP05\tTP06\tTP07\tTP08\tTP09\tTP10\tTP11\tTP12";
-            x3 += "\tTP13\tTP14\tTP15\tTP16\tTP17\tTP18\tTP19\tTP20";
+            x3 += "\tTP13\tTP14\tTP15\tTP16\tTP17\tTP18\tTP19\tTP20\t";
             x3 += "TP21\t TP22\t TP23\t TP24\t TP25\t TP26\t TP27\t TP28\t TP29\t TP30\t";
             x3 += "TP31\t TP32\t TP33\t TP34\t TP35\t TP36\t TP37\t TP38\t TP39\t TP40\t";
-            x3 += "TP41\t TP42\t TP33\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
+            x3 += "TP41\t TP42\t TP43\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
 
             x4 = Environment.NewLine + "  MFR\t Index\tType\tFleet\t  Sales\t      TP";
             x5 = "\t Cap    \t Co2p   \t      Co2n  \t    kWhMi\t  Co2grd \t  Cost  \t  Co2avg\t  kWhMiavg\t  Costavg";

@@ -612,8 +612,9 @@ namespace ClientUI
             {
                 MessageBox.Show(xslFile + " was not found!",this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            catch (System.Xml.Xsl.XsltException)
+            catch (System.Xml.Xsl.XsltException ex)
             {
+                MessageBox.Show(xslFile + ": " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -649,6 +650,8 @@ namespace ClientUI
                 sstS.Items[0].Text =  "Processing scenario " + i.ToString() + " / " +  (scenarios.Length - 1).ToString();
                 Application.DoEvents();
                 BuildDataSet(scenarioFile, scenarios[i]);
+                // a file of this scenario could not be read (BuildDataSet has said which): skip it
+                if (DataAccess.DataHandler.dsVGHG.Vehicle.Rows.Count == 0 || DataAccess.DataHandler.dsVGHG.TechPack.Rows.Count == 0) continue;
 
                 Common.Global.sw.Start("15 - Total for scenario: " + scenarioName);
 
@@ -1151,7 +1154,10 @@ namespace ClientUI
                     fileInfoSummaryOutputResults.CopyTo(newFile, true);
                 }
                 progressBar.Value = 100;
-            }catch(Exception){}
+            }catch(Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void updateProgressBar(float completionRate)
