@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Common;
@@ -16,6 +17,27 @@ namespace Tests
             var e = Assert.Throws<KeyNotFoundException>(() => sw.Stop("never"));
             Assert.Contains("never", e.Message);
             Assert.Throws<KeyNotFoundException>(() => sw.ElapsedTime("never"));
+        }
+
+        class Node
+        {
+            public DateTime When { get; set; }
+            public Node Parent { get; set; }
+            public Node Child { get; set; }
+        }
+
+        [Fact]
+        public void TraceObjectVerboseStopsAtDatesAndBackReferences()
+        {
+            string file = Path.GetTempFileName();
+            var log = new Logger(file);
+            var parent = new Node { When = new DateTime(2012, 5, 1, 13, 30, 0) };
+            parent.Child = new Node { Parent = parent, When = parent.When };
+            log.TraceObjectVerbose(parent);
+            string text = File.ReadAllText(file);
+            Assert.Contains("When = ", text);
+            Assert.Contains("Child = ", text);
+            File.Delete(file);
         }
 
         [Fact]

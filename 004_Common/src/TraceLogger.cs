@@ -14,6 +14,7 @@ namespace Common
     public class Logger
     {
         private string _file;
+        private System.Collections.Generic.List<object> _tracing = new System.Collections.Generic.List<object>();   // objects being traced, outermost first
         public StopwatchSet sw = new StopwatchSet();
 
         // Constructor
@@ -87,6 +88,7 @@ namespace Common
 
         public void TraceObjectVerbose(object obj)
         {
+            _tracing.Add(obj);
             Trace.Indent();
             TraceVerbose("Object: " + obj.GetType().ToString());
             Trace.Indent();
@@ -117,7 +119,7 @@ namespace Common
                     TraceVerbose(Column + " = " + Value + "\t\t(" + ValueType.Name + ")");
                 } 
                 
-                else if (ValueType.BaseType != null) // it's another object -- recursive call to this routine
+                else if (ValueType.BaseType != null && !_tracing.Contains(Value)) // another object not already being traced (a parent, a date's own Date) -- recursive call to this routine
                 {
                     TraceVerbose(Column + " = " + Value + "\t\t(" + ValueType.Name + ")"); 
                     Trace.Indent();
@@ -128,6 +130,7 @@ namespace Common
             }
             Trace.Unindent();	
             Trace.Unindent();
+            _tracing.RemoveAt(_tracing.Count - 1);
        }
 
         public void WriteToTextFile(StringBuilder sb)
