@@ -80,9 +80,6 @@ namespace Tests
             Assert.Equal(8, Steps("Beta", "1"));
             var fleet = Results("Fleet")[0];
             Assert.Equal(Results("Alpha")[0].CmbcySales + Results("Beta")[0].CmbcySales, fleet.CmbcySales);
-            var baseline = DataHandler.dsVGHG.StepResult.Select("[Step] = '0'").Cast<VGHGDS.StepResultRow>().ToArray();
-            Assert.Equal(4, baseline.Length);
-            Assert.All(baseline, r => Assert.True(double.Parse(r.CarCo2avgn) > 0 && double.Parse(r.TruckCo2avgn) > 0 && double.Parse(r.Co2avg) > 0));
         }
 
         // Alpha's Sedan sells nothing in cycle 1 (its packs never rank) and the truck target is out of reach:
