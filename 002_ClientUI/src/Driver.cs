@@ -732,9 +732,6 @@ namespace ClientUI
         {
           TechPack tp = v.TechPacks[ti];
 
-          // determine the refrigerant type of the pack
-          v.refrigType[ti]    = tp.refrigType == "NC" ? v.refrigType[tp.techApp] : tp.refrigType;
-
           double refrigCO2Equiv = re.ComputeGWPFactor(v.refrigType[ti], v.refrigType[tp.techApp]);
 
           double potCo2       = v.tpCo2t[tp.techApp, 2];
@@ -745,6 +742,9 @@ namespace ClientUI
 
           double bkWhMi       = v.kWhMi[tp.techApp, 2];
           double pkWhMi       = v.kWhMi[ti, 2];
+
+          // determine the refrigerant type of the pack
+          v.refrigType[ti]    = tp.refrigType == "NC" ? v.refrigType[tp.techApp] : tp.refrigType;
 
           // GWP factor of the pack's refrigerant relative to the one it builds on
           GWPfactor           = re.ComputeGWPFactor(v.refrigType[ti], v.refrigType[tp.techApp]);
