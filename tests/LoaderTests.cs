@@ -17,7 +17,7 @@ namespace Tests
 
         internal static string Input(string file)
         {
-            return Path.Combine(Root(), "002_ClientUI", "Input", file);
+            return Path.Combine(Root(), "ClientUI", "Input", file);
         }
 
         // Loads the sample workbooks as frmData.BuildDataSet does.
