@@ -224,7 +224,7 @@ namespace ClientUI
       elapsedTime /= 10000000;
 
       TraceLogger.l.TraceError(" ");
-      TraceLogger.l.TraceError("+++++ Completed processing of scenario: " + sn.name.ToString() + " +++++");
+      TraceLogger.l.TraceError("+++++ Completed processing of scenario: " + sn.name + " +++++");
       TraceLogger.l.TraceError("Elapsed Time: " + elapsedTime.ToString("#,##0.000000") + " seconds");
       TraceLogger.l.TraceError("Scenario execution ended at: " + DateTime.Now.ToLocalTime());
 
@@ -337,8 +337,8 @@ namespace ClientUI
     {
       StepResult sr = new StepResult();   // used in FWT logging
 
-      bool carMaxCo2Avg = false;
-      bool trkMaxCo2Avg = false;
+      bool allCarPacksUsed = false;
+      bool allTrkPacksUsed = false;
       bool isCarLowLimMet = false;
       bool isTrkLowLimMet = false;
       bool isOverComply   = false;
@@ -394,23 +394,23 @@ namespace ClientUI
         mf.carkWhMiavg[1] = mf.carkWhMiavg[2];
         mf.trkkWhMiavg[1] = mf.trkkWhMiavg[2];
 
-        if ( !((carMaxCo2Avg || isCarLowLimMet) && (trkMaxCo2Avg || isTrkLowLimMet)) )
+        if ( !((allCarPacksUsed || isCarLowLimMet) && (allTrkPacksUsed || isTrkLowLimMet)) )
         {
           topv = ApplyTechPack(vehicles, cy);
 
           // Check if all packs have been used/applied for vehicle group C or T, otherwise stop.
-          bool reachedMaxCycleValue = true;
+          bool packApplied = true;
 
           if (topv.AllPacksUsed)
-            reachedMaxCycleValue = false;
+            packApplied = false;
 
           if (isCarLowLimMet && topv.fleetType == "C")
-            reachedMaxCycleValue = false;
+            packApplied = false;
 
           if (isTrkLowLimMet && topv.fleetType == "T")
-            reachedMaxCycleValue = false;
+            packApplied = false;
 
-          if (reachedMaxCycleValue)
+          if (packApplied)
           {
             sr.step++;
 
@@ -444,23 +444,22 @@ namespace ClientUI
             // Success End Condition: No further improvement possible, but required Co2 profile may not have been achieved
             if (topv.fleetType == "C" && !isCarLowLimMet)
             {
-              carMaxCo2Avg = mf.AreAllPacksUsed(cars);
+              allCarPacksUsed = mf.AreAllPacksUsed(cars);
             }
             else if (topv.fleetType == "T" && !isTrkLowLimMet)
             {
-              trkMaxCo2Avg = mf.AreAllPacksUsed(trucks);
+              allTrkPacksUsed = mf.AreAllPacksUsed(trucks);
             }
 
-          }   // end reachedMaxCycleValue
+          }   // end packApplied
 
           // Check if a tech pack has been applied in this step.
-          if (reachedMaxCycleValue)
+          if (packApplied)
           {
             if (topv.fleetType == "C")
             {
               isCarLowLimMet = mf.IsFleetLowLimMet(mf.carCo2avg[2], mf.carLoLimit);
               isOverComply = mf.IsFleetOverComply(mf.carCo2avg[2], mf.carLoLimit);
-              int v_pack = topv.GetLastTechPack(topv.TechPacks);
             }
             else
             {
@@ -509,23 +508,23 @@ namespace ClientUI
               // Log technology steps for FWT
               Reporter.logSteps(lg, sr.step.ToString() + "-OC", mf, topv);
             }
-          }   // endif reachedMaxCycleValue
+          }   // endif packApplied
 
-        }   // endif !((carMaxCo2Avg || isCarLowLimMet) && (trkMaxCo2Avg || isTrkLowLimMet))
+        }   // endif !((allCarPacksUsed || isCarLowLimMet) && (allTrkPacksUsed || isTrkLowLimMet))
         else break;   // neither fleet can take another pack: no further improvement possible
 
         // Check if all packs have been used / applied.
         mf.AllPacksUsed = mf.AreAllPacksUsed(vehicles);
 
         mf.IsTargetMet(mf.Co2avg, mf.Co2trg);
-        if (mf.AllPacksUsed || (isCarLowLimMet && trkMaxCo2Avg) || (isTrkLowLimMet && carMaxCo2Avg))
+        if (mf.AllPacksUsed || (isCarLowLimMet && allTrkPacksUsed) || (isTrkLowLimMet && allCarPacksUsed))
         {
           Common.TraceLogger.l.TraceError("    ");
-          Common.TraceLogger.l.TraceError("\tTechnology Pack Limit has been reached for Manufacturer  " + mf.name.ToString());
+          Common.TraceLogger.l.TraceError("\tTechnology Pack Limit has been reached for Manufacturer  " + mf.name);
           Common.TraceLogger.l.TraceError("\t      At least one of these sets of conditions is all TRUE ");
           Common.TraceLogger.l.TraceError("\t           AllPacksUsed  "  + mf.AllPacksUsed.ToString());
-          Common.TraceLogger.l.TraceError("\t         isCarLowLimMet  " + isCarLowLimMet.ToString() + "\t    AllTrkPackUsed  " + trkMaxCo2Avg.ToString());
-          Common.TraceLogger.l.TraceError("\t         isTrkLowLimMet  " + isTrkLowLimMet.ToString() + "\t    AllCarPackUsed  " + carMaxCo2Avg.ToString());
+          Common.TraceLogger.l.TraceError("\t         isCarLowLimMet  " + isCarLowLimMet.ToString() + "\t    AllTrkPackUsed  " + allTrkPacksUsed.ToString());
+          Common.TraceLogger.l.TraceError("\t         isTrkLowLimMet  " + isTrkLowLimMet.ToString() + "\t    AllCarPackUsed  " + allCarPacksUsed.ToString());
         }
 
       }   // Loop back to process additional steps while !(mf.isTargetMet || mf.AllPacksUsed);
@@ -559,18 +558,15 @@ namespace ClientUI
           }
 
           // Get and store Co2avg for this cycle
-          TechPack tp = new TechPack();
-          int     lasttp = topv.GetPrevTechPack(v_pack, topv.TechPacks);
-
           if (topv.fleetType == "C")
           {
             mf.carCo2avg[2]   = mf.ComputeAdjustedCo2avg(mf.Co2trg, cars, mf.carCo2trg, mf.carCo2avg[1], trucks, mf.trkCo2trg, mf.trkCo2avg[1], topv.fleetType, cy);
-            topv.Co2t[v_pack,0] = mf.CalculateAdjCo2(cars, topv, v_pack, mf.carCo2avg, cy);
+            topv.Co2t[v_pack, WT] = mf.CalculateAdjCo2(cars, topv, v_pack, mf.carCo2avg, cy);
           }
           else
           {
             mf.trkCo2avg[2]     = mf.ComputeAdjustedCo2avg(mf.Co2trg, cars, mf.carCo2trg, mf.carCo2avg[1], trucks, mf.trkCo2trg, mf.trkCo2avg[1], topv.fleetType, cy);
-            topv.Co2t[v_pack, 0] = mf.CalculateAdjCo2(trucks, topv, v_pack, mf.trkCo2avg, cy);
+            topv.Co2t[v_pack, WT] = mf.CalculateAdjCo2(trucks, topv, v_pack, mf.trkCo2avg, cy);
           }
 
           mf.Co2avg   = mf.Compute2FWAvgCo2(cars, mf.carCo2avg[2], trucks, mf.trkCo2avg[2], cy);
@@ -647,17 +643,16 @@ namespace ClientUI
     private void AdjustForOverComply(List<Vehicle> vehicles, Vehicle v, int cy, double target)
     {
       int lasttp = v.GetLastTechPack(v.TechPacks);
-      TechPack tp = new TechPack();
       int prevtp = v.GetPrevTechPack(lasttp, v.TechPacks);
 
-      double lastCo2 = v.Co2t[prevtp,0];
-      double currCo2 = v.Co2t[lasttp,0];
+      double lastCo2 = v.Co2t[prevtp, WT];
+      double currCo2 = v.Co2t[lasttp, WT];
 
       Manufacturer mf = new Manufacturer();
-      v.Co2t[lasttp,0] = mf.CalculateAdjCo2(vehicles, v, target, cy);
+      v.Co2t[lasttp, WT] = mf.CalculateAdjCo2(vehicles, v, target, cy);
 
       // Calculate the ratio of its increment fields to apply to the last technology
-      double ratio = (lastCo2 - v.Co2t[lasttp,0]) / (lastCo2 - currCo2);
+      double ratio = (lastCo2 - v.Co2t[lasttp, WT]) / (lastCo2 - currCo2);
 
       v.TechPacks[lasttp].Cap = v.TechPacks[lasttp].Cap * ratio;
       int techApplied         = v.TechPacks[lasttp].techApp;
@@ -682,7 +677,7 @@ namespace ClientUI
         Vehicle v = vehicles[i];
 
         // Get vehicle sales for STUB technology
-        v.Sales[0] = v.cycleSales[cy];
+        v.Sales[WT] = v.cycleSales[cy];
 
         for (int j = 1; j < v.TechPacks.Count; j++)
         {
@@ -717,13 +712,13 @@ namespace ClientUI
         // Determine market shares and 30-yr vmt based on scenario type (single or car/truck)
         if (fleetTypes == (int)Common.Scenario.FleetType.OneFleet)
         {
-          vehShare  = (double)v.cycleSales[cy] / (carSales + trkSales);
+          vehShare  = v.cycleSales[cy] / (carSales + trkSales);
           lifeVMT   = econs.lifeCarVMT;               // Single Fleet Mode, use car vmt for all
         }
         else
         {
-          vehShare  = v.fleetType == "C" ? (double)v.cycleSales[cy] / carSales : 
-                                           (double)v.cycleSales[cy] / trkSales;
+          vehShare  = v.fleetType == "C" ? v.cycleSales[cy] / carSales : 
+                                           v.cycleSales[cy] / trkSales;
           lifeVMT   = v.fleetType == "C" ? econs.lifeCarVMT : econs.lifeTrkVMT;
         }
 
@@ -784,14 +779,14 @@ namespace ClientUI
 
       folderName = "." + "\\" + "Output" + "\\" + scenarioName + "\\";
 
-      TraceLogger.l.TraceError("+++++ Now processing scenario: " + sn.name.ToString() + " +++++");
+      TraceLogger.l.TraceError("+++++ Now processing scenario: " + sn.name + " +++++");
       TraceLogger.l.TraceError("  ");
 
       string mFile = scenarioName + ".log";
       lg.file = folderName + mFile;
 
-      TraceLogger.l.TraceError("\tOutput path  : " + folderName.ToString());
-      TraceLogger.l.TraceError("\tMain Log File: " + lg.file.ToString());
+      TraceLogger.l.TraceError("\tOutput path  : " + folderName);
+      TraceLogger.l.TraceError("\tMain Log File: " + lg.file);
       lg.Clear();
 
       string Ttype = "";

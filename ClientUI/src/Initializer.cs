@@ -58,7 +58,7 @@ namespace ClientUI
                 int k;
                 for (k = 1; k < vehicle.TechPacks.Count; k++)
                 {
-                    Model.TechPack techPack = (Model.TechPack)vehicle.TechPacks[k];
+                    Model.TechPack techPack = vehicle.TechPacks[k];
 
                     vehicle.tpCo2t[k, 1] = vehicle.tpCo2t[techPack.techApp, 2];
 
@@ -84,7 +84,7 @@ namespace ClientUI
 
         public void ComputeGridCo2AndEU(List<Model.Vehicle> vehicles)
         {
-            const double kWhPerGGE = 3.6666666666666665;
+            const double co2PerCarbon = 3.6666666666666665;
 
             // Get electricity properties
             Model.Fuel elec = new Model.Fuel();
@@ -102,7 +102,7 @@ namespace ClientUI
                 int k;
                 for (k = 1; k < vehicle.TechPacks.Count; k++)
                 {
-                    Model.TechPack techPack = (Model.TechPack)vehicle.TechPacks[k];
+                    Model.TechPack techPack = vehicle.TechPacks[k];
 
                     // Get fuel used
                     string fuel = vehicle.TechPacks[techPack.techApp].fuelType;
@@ -114,14 +114,14 @@ namespace ClientUI
 
                     if (tpFuel.CD > 0)
                     {
-                        ifacTemp = tpFuel.ED / (tpFuel.CD * kWhPerGGE) / elec.ED;
+                        ifacTemp = tpFuel.ED / (tpFuel.CD * co2PerCarbon) / elec.ED;
                     }
 
                     // Compute kWh's per Mile
                     vehicle.kWhMi[k, 2] = (vehicle.tpCo2t[k, 1] - vehicle.tpCo2t[k, 2]) * techPack.ELC * ifacTemp;
 
                     // Compute grid CO2 equivalent emissions
-                    vehicle.gdCo2t[k] = vehicle.kWhMi[k, 2] * elec.CD * kWhPerGGE;
+                    vehicle.gdCo2t[k] = vehicle.kWhMi[k, 2] * elec.CD * co2PerCarbon;
 
                 }
             }
@@ -136,9 +136,9 @@ namespace ClientUI
 
                 Model.Refrigerant refr = new Model.Refrigerant();
 
-                vehicle.rfCo2t[0] = refr.ComputeCo2Eqv(vehicle.refrigType[0], vehicle.refrigLifeLeak, econs, vehicle.VMT);
+                vehicle.rfCo2t[WT] = refr.ComputeCo2Eqv(vehicle.refrigType[WT], vehicle.refrigLifeLeak, econs, vehicle.VMT);
 
-                vehicle.Co2t[0, 0] = vehicle.tpCo2t[0, 3] + vehicle.gdCo2t[0] + vehicle.rfCo2t[0];
+                vehicle.Co2t[WT, WT] = vehicle.tpCo2t[WT, 3] + vehicle.gdCo2t[WT] + vehicle.rfCo2t[WT];
             }
         }
     }
