@@ -48,21 +48,16 @@ namespace ClientUI
         {
             Scenario sn = new Scenario();
             sn.GetById(scenarioID);
-            string fname = ((DataAccess.Scenario)sn).name;
+            string fname = sn.name;
 
             if (fname.Length > 24) fname = fname.Substring(0,24);
             string dirPath = ".\\Output\\" + fname + "\\";
 
-            string tmp = fname + "-tarf.log";
-            lgTarf.file = dirPath + tmp;
-            tmp = fname + "-TechPackSFx.log";
-            lgTPSfx.file = dirPath + tmp;
-            tmp = fname + "-TechPackSales.log";
-            lgTPSales.file = dirPath + tmp;
-            tmp = fname + "-VehSteps.log";
-            lgVehSteps.file = dirPath + tmp;
-            tmp = fname + "-CycleResults.log";
-            lgCycResults.file = dirPath + tmp;
+            lgTarf.file = dirPath + fname + "-tarf.log";
+            lgTPSfx.file = dirPath + fname + "-TechPackSFx.log";
+            lgTPSales.file = dirPath + fname + "-TechPackSales.log";
+            lgVehSteps.file = dirPath + fname + "-VehSteps.log";
+            lgCycResults.file = dirPath + fname + "-CycleResults.log";
 
             lgTarf.Clear();
             lgTPSfx.Clear();
@@ -73,55 +68,55 @@ namespace ClientUI
 
         public void WriteLogHeaders(int cy)
         {
-            string x0, x1, x2, x3, x4, x5, x7, x8, x9;
-            x0 = "------------------------------------------------------------------------------------------------------------" + Environment.NewLine
+            string banner, endBanner, salesHeader, sfxHeader, stepsHeader, stepsColumns, sfxOption, salesOption, stepsOption;
+            banner = "------------------------------------------------------------------------------------------------------------" + Environment.NewLine
                 + "  CYCLE " + cy;
 
-            x1 = Environment.NewLine + "------------------------------------------------------------------------------------------------------------";
+            endBanner = Environment.NewLine + "------------------------------------------------------------------------------------------------------------";
 
-            x2 = Environment.NewLine + "  MFR\tIndexNo\ttype\tfleet\t  Sales\t            TP00\t      TP01\t      TP02\t      TP03\t      TP04\t      TP05\t      TP06\t      TP07\t       TP08\t       TP09\t       TP10\t       TP11\t       TP12";
-            x2 += "\t    TP13\t    TP14\t    TP15\t    TP16\t    TP17\t    TP18\t    TP19\t    TP20\t";
-            x2 += "TP21\t TP22\t TP23\t TP24\t TP25\t TP26\t TP27\t TP28\t TP29\t TP30\t";
-            x2 += "TP31\t TP32\t TP33\t TP34\t TP35\t TP36\t TP37\t TP38\t TP39\t TP40\t";
-            x2 += "TP41\t TP42\t TP43\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
+            salesHeader = Environment.NewLine + "  MFR\tIndexNo\ttype\tfleet\t  Sales\t            TP00\t      TP01\t      TP02\t      TP03\t      TP04\t      TP05\t      TP06\t      TP07\t       TP08\t       TP09\t       TP10\t       TP11\t       TP12";
+            salesHeader += "\t    TP13\t    TP14\t    TP15\t    TP16\t    TP17\t    TP18\t    TP19\t    TP20\t";
+            salesHeader += "TP21\t TP22\t TP23\t TP24\t TP25\t TP26\t TP27\t TP28\t TP29\t TP30\t";
+            salesHeader += "TP31\t TP32\t TP33\t TP34\t TP35\t TP36\t TP37\t TP38\t TP39\t TP40\t";
+            salesHeader += "TP41\t TP42\t TP43\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
 
-            x3 = Environment.NewLine + "  MFR\tIndexNo\tno\ttype\tfleet\t  Sales\t     TP00\tTP01\tTP02\tTP03\tTP04\tTP05\tTP06\tTP07\tTP08\tTP09\tTP10\tTP11\tTP12";
-            x3 += "\tTP13\tTP14\tTP15\tTP16\tTP17\tTP18\tTP19\tTP20\t";
-            x3 += "TP21\t TP22\t TP23\t TP24\t TP25\t TP26\t TP27\t TP28\t TP29\t TP30\t";
-            x3 += "TP31\t TP32\t TP33\t TP34\t TP35\t TP36\t TP37\t TP38\t TP39\t TP40\t";
-            x3 += "TP41\t TP42\t TP43\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
+            sfxHeader = Environment.NewLine + "  MFR\tIndexNo\tno\ttype\tfleet\t  Sales\t     TP00\tTP01\tTP02\tTP03\tTP04\tTP05\tTP06\tTP07\tTP08\tTP09\tTP10\tTP11\tTP12";
+            sfxHeader += "\tTP13\tTP14\tTP15\tTP16\tTP17\tTP18\tTP19\tTP20\t";
+            sfxHeader += "TP21\t TP22\t TP23\t TP24\t TP25\t TP26\t TP27\t TP28\t TP29\t TP30\t";
+            sfxHeader += "TP31\t TP32\t TP33\t TP34\t TP35\t TP36\t TP37\t TP38\t TP39\t TP40\t";
+            sfxHeader += "TP41\t TP42\t TP43\t TP44\t TP45\t TP46\t TP47\t TP48\t TP49\t TP50\t";
 
-            x4 = Environment.NewLine + "  MFR\t Index\tType\tFleet\t  Sales\t      TP";
-            x5 = "\t Cap    \t Co2p   \t      Co2n  \t    kWhMi\t  Co2grd \t  Cost  \t  Co2avg\t  kWhMiavg\t  Costavg";
+            stepsHeader = Environment.NewLine + "  MFR\t Index\tType\tFleet\t  Sales\t      TP";
+            stepsColumns = "\t Cap    \t Co2p   \t      Co2n  \t    kWhMi\t  Co2grd \t  Cost  \t  Co2avg\t  kWhMiavg\t  Costavg";
 
-            x7 = Settings.Default.log_techpacksfx;
-            x8 = Settings.Default.log_techpacksales;
-            x9 = Settings.Default.log_vehsteps;
+            sfxOption = Settings.Default.log_techpacksfx;
+            salesOption = Settings.Default.log_techpacksales;
+            stepsOption = Settings.Default.log_vehsteps;
 
-            lgTarf.WriteToTextFile(x0 + x1);
-            if (x7 == "y")
+            lgTarf.WriteToTextFile(banner + endBanner);
+            if (sfxOption == "y")
             {
-                lgTPSfx.WriteToTextFile(x0 + x1 + x3);
+                lgTPSfx.WriteToTextFile(banner + endBanner + sfxHeader);
             }
-            if (x8 == "y")
+            if (salesOption == "y")
             {
-                lgTPSales.WriteToTextFile(x0 + x1 + x2);
+                lgTPSales.WriteToTextFile(banner + endBanner + salesHeader);
             }
-            if (x9 == "y")
+            if (stepsOption == "y")
             {
-                lgVehSteps.WriteToTextFile(x0 + x1 + x4 + x5);
+                lgVehSteps.WriteToTextFile(banner + endBanner + stepsHeader + stepsColumns);
             }
         }
 
         public void StoreCycleResults(Manufacturer mf, string fleetType, int sn_fleetType, int cy, int mi)
         {
-            int iType = 0;
+            int iType = iCAR;
             if (fleetType == "C") { iType = iCAR; }
             if (fleetType == "T") { iType = iTRK; }
 
-            cySales[cy, mi, 0] = mf.carSales;
-            cySales[cy, mi, 1] = mf.trkSales;
-            cySales[cy, mi, 2] = mf.trkSales + mf.carSales;
+            cySales[cy, mi, iCAR] = mf.carSales;
+            cySales[cy, mi, iTRK] = mf.trkSales;
+            cySales[cy, mi, iCMB] = mf.trkSales + mf.carSales;
 
             if (sn_fleetType == (int)Common.Scenario.FleetType.CarTruck)
             {
@@ -279,10 +274,10 @@ namespace ClientUI
             
             for (vi = 1; vi < vehicles.Count; vi++)
             {
-                Vehicle vehicle = (Vehicle)vehicles[vi];
+                Vehicle vehicle = vehicles[vi];
                 for (tpi = 1; tpi < vehicle.TechPacks.Count; tpi++)
                 {
-                    TechPack tp = (TechPack)vehicle.TechPacks[tpi];
+                    TechPack tp = vehicle.TechPacks[tpi];
                     vs = "\t" + string.Format("{0,3}",vehicle.indexNo)  
                         + "\t " + vehicle.typeNo 
                         + "\t" + tp.packNo + "\t" + string.Format("{0,12}",tp.TARF.ToString("0.0000000"));
@@ -297,19 +292,18 @@ namespace ClientUI
             Global.sw.Start("30 - logStep");
             string s = "";
 
-            int type = v.GetLastTechPack(v.TechPacks);
-            int step_b4 = v.GetPrevTechPack(type, v.TechPacks);
+            int thisNo = v.GetLastTechPack(v.TechPacks);
+            int prevNo = v.GetPrevTechPack(thisNo, v.TechPacks);
             s = "\t" + Step
                 + "\t" + v.indexNo
                 + "\t" + v.typeNo
-                + "\t" + v.tpCo2t[step_b4,3].ToString(".00")
-                + "\t" + v.Co2t[step_b4,WT].ToString(".00")
-                + "\t" + type 
-                + "\t" + string.Format("{0,10}", v.TechPacks[type].TARF.ToString("0.0000"));
-            string stmp = s;
-            s = stmp 
-                + "\t" + v.tpCo2t[type,3].ToString(".00") 
-                + "\t" + v.Co2t[type,WT].ToString(".00");
+                + "\t" + v.tpCo2t[prevNo,3].ToString(".00")
+                + "\t" + v.Co2t[prevNo,WT].ToString(".00")
+                + "\t" + thisNo 
+                + "\t" + string.Format("{0,10}", v.TechPacks[thisNo].TARF.ToString("0.0000"));
+            s = s 
+                + "\t" + v.tpCo2t[thisNo,3].ToString(".00") 
+                + "\t" + v.Co2t[thisNo,WT].ToString(".00");
             s = s + "\t--> " + mf.Co2avg.ToString(".00");
             s = s + "\t " + mf.kWhMiavg.ToString(".000000");
             s = s + "\t " + string.Format("{0,13}", mf.TotTechCost.ToString("#,##0"));
@@ -323,30 +317,27 @@ namespace ClientUI
             Global.sw.Start("30 - logSteps");
             string s = "";
 
-            int type = v.GetLastTechPack(v.TechPacks);
-            int step_b4 = v.GetPrevTechPack(type, v.TechPacks);
+            int thisNo = v.GetLastTechPack(v.TechPacks);
+            int prevNo = v.GetPrevTechPack(thisNo, v.TechPacks);
             s = "\t" + Step
                 + "\t" + v.indexNo
                 + "\t" + v.typeNo
-                + "\t" + v.Co2t[step_b4,WT].ToString(".00")
-                + "\t" + type
-                + "\t" + string.Format("{0,10}", v.TechPacks[type].TARF.ToString("0.0000"));
+                + "\t" + v.Co2t[prevNo,WT].ToString(".00")
+                + "\t" + thisNo
+                + "\t" + string.Format("{0,10}", v.TechPacks[thisNo].TARF.ToString("0.0000"));
 
-            string stmp = s;
-            s = stmp
+            s = s
                 + "\t" + mf.carCo2avg[1].ToString(".00")
                 + "\t" + mf.trkCo2avg[1].ToString(".00");
 
-            s = s + "\t" + v.Co2t[type, WT].ToString(".00");
+            s = s + "\t" + v.Co2t[thisNo, WT].ToString(".00");
 
-            stmp = s;
-            s = stmp
+            s = s
                 + "\t" + mf.carCo2avg[2].ToString(".00") 
                 + "\t" + mf.trkCo2avg[2].ToString(".00") 
                 + "\t" + mf.Co2avg.ToString(".00");
 
-            stmp = s;
-            s = stmp
+            s = s
                 + "\t" + mf.carkWhMiavg[2].ToString(".00000")
                 + "\t" + mf.trkkWhMiavg[2].ToString(".00000")
                 + "\t" + mf.kWhMiavg.ToString(".00000");
@@ -366,7 +357,7 @@ namespace ClientUI
             s = "";
             for (vi = 1; vi < vehicles.Count; vi++)
             {
-                Vehicle vehicle = (Vehicle)vehicles[vi];
+                Vehicle vehicle = vehicles[vi];
                 for (tpi = 0; tpi < vehicle.TechPacks.Count; tpi++)
                 {
                     s = mfr
@@ -381,7 +372,7 @@ namespace ClientUI
                         + "\t" + string.Format("{0,8}", vehicle.kWhMi[tpi,2].ToString("0.0000"))
                         + "\t" + string.Format("{0,10}", vehicle.gdCo2t[tpi].ToString(".0000"))
                         + "\t" + string.Format("{0,10}", vehicle.TechPacks[tpi].EffCost.ToString(".00"))
-                        + "\t" + string.Format("{0,10}", vehicle.Co2t[tpi,0].ToString(".0000"))
+                        + "\t" + string.Format("{0,10}", vehicle.Co2t[tpi, WT].ToString(".0000"))
                         + "\t" + string.Format("{0,8}", vehicle.kWhMi[tpi,3].ToString("0.0000"))
                         + "\t" + string.Format("{0,8}", vehicle.TechPacks[tpi].AvgCost.ToString("#,##0"));
                     lgVehSteps.WriteToTextFile(s);
@@ -400,7 +391,7 @@ namespace ClientUI
             s = "";
             for (vi = 1; vi < vehicles.Count; vi++)
             {
-                Vehicle vehicle = (Vehicle)vehicles[vi];
+                Vehicle vehicle = vehicles[vi];
 
                 for (tpi = 0; tpi < vehicle.TechPacks.Count; tpi++)
                 {
@@ -430,7 +421,7 @@ namespace ClientUI
             double[] mfrSales = new double[MAXPAK + 1];
             for (vi = 1; vi < vehicles.Count; vi++)                  // start at 1
             {
-                var vehicle = (Vehicle)vehicles[vi];
+                var vehicle = vehicles[vi];
                 int lastTech = vehicle.GetLastTechPack(vehicle.TechPacks);
                 s = mfr
                     + "\t" + string.Format("{0,3}", vehicle.indexNo)
@@ -484,43 +475,43 @@ namespace ClientUI
                     // summary data.
                     mfrName = sn.Manufacturers[j];
                     if (j == 0) mfrName = "Combined Fleet";
-                    s = string.Format("{0,-25}", mfrName); ;
+                    s = string.Format("{0,-25}", mfrName);
 
                     if (i == 1)
                     {
-                        s = s + "\t" + string.Format("{0,12}", cySales[cy, j, 0].ToString("#,##0"));
-                        s = s + "\t" + string.Format("{0,12}", cySales[cy, j, 1].ToString("#,##0"));
-                        s = s + "\t" + string.Format("{0,12}", cySales[cy, j, 2].ToString("#,##0"));
+                        s = s + "\t" + string.Format("{0,12}", cySales[cy, j, iCAR].ToString("#,##0"));
+                        s = s + "\t" + string.Format("{0,12}", cySales[cy, j, iTRK].ToString("#,##0"));
+                        s = s + "\t" + string.Format("{0,12}", cySales[cy, j, iCMB].ToString("#,##0"));
                     }
                     if (i == 2)
                     {
-                        s = s + "\t" + string.Format("{0,18}", cyTotTechCost[cy, j, 0].ToString("#,##0"));
-                        s = s + "\t" + string.Format("{0,18}", cyTotTechCost[cy, j, 1].ToString("#,##0"));
-                        s = s + "\t" + string.Format("{0,18}", cyTotTechCost[cy, j, 2].ToString("#,##0"));
+                        s = s + "\t" + string.Format("{0,18}", cyTotTechCost[cy, j, iCAR].ToString("#,##0"));
+                        s = s + "\t" + string.Format("{0,18}", cyTotTechCost[cy, j, iTRK].ToString("#,##0"));
+                        s = s + "\t" + string.Format("{0,18}", cyTotTechCost[cy, j, iCMB].ToString("#,##0"));
                     }
                     if (i == 3)
                     {
-                        s = s + "\t" + string.Format("{0,12}", cyTechCost[cy, j, 0].ToString("#,##0.00"));
-                        s = s + "\t" + string.Format("{0,12}", cyTechCost[cy, j, 1].ToString("#,##0.00"));
-                        s = s + "\t" + string.Format("{0,12}", cyTechCost[cy, j, 2].ToString("#,##0.00"));
+                        s = s + "\t" + string.Format("{0,12}", cyTechCost[cy, j, iCAR].ToString("#,##0.00"));
+                        s = s + "\t" + string.Format("{0,12}", cyTechCost[cy, j, iTRK].ToString("#,##0.00"));
+                        s = s + "\t" + string.Format("{0,12}", cyTechCost[cy, j, iCMB].ToString("#,##0.00"));
                     }
                     if (i == 4)
                     {
-                        s = s + "\t" + string.Format("{0,9}", cyCo2trg[cy, j, 0].ToString("0.000"));
-                        s = s + "\t" + string.Format("{0,9}", cyCo2trg[cy, j, 1].ToString("0.000"));
-                        s = s + "\t" + string.Format("{0,9}", cyCo2trg[cy, j, 2].ToString("0.000"));
+                        s = s + "\t" + string.Format("{0,9}", cyCo2trg[cy, j, iCAR].ToString("0.000"));
+                        s = s + "\t" + string.Format("{0,9}", cyCo2trg[cy, j, iTRK].ToString("0.000"));
+                        s = s + "\t" + string.Format("{0,9}", cyCo2trg[cy, j, iCMB].ToString("0.000"));
                     }
                     if (i == 5)
                     {
-                        s = s + "\t" + string.Format("{0,9}", cyCo2avg[cy, j, 0].ToString("0.000"));
-                        s = s + "\t" + string.Format("{0,9}", cyCo2avg[cy, j, 1].ToString("0.000"));
-                        s = s + "\t" + string.Format("{0,9}", cyCo2avg[cy, j, 2].ToString("0.000"));
+                        s = s + "\t" + string.Format("{0,9}", cyCo2avg[cy, j, iCAR].ToString("0.000"));
+                        s = s + "\t" + string.Format("{0,9}", cyCo2avg[cy, j, iTRK].ToString("0.000"));
+                        s = s + "\t" + string.Format("{0,9}", cyCo2avg[cy, j, iCMB].ToString("0.000"));
                     }
                     if (i == 6)
                     {
-                        s = s + "\t" + string.Format("{0,9}", cykWhMiavg[cy, j, 0].ToString("0.000000"));
-                        s = s + "\t" + string.Format("{0,9}", cykWhMiavg[cy, j, 1].ToString("0.000000"));
-                        s = s + "\t" + string.Format("{0,9}", cykWhMiavg[cy, j, 2].ToString("0.000000"));
+                        s = s + "\t" + string.Format("{0,9}", cykWhMiavg[cy, j, iCAR].ToString("0.000000"));
+                        s = s + "\t" + string.Format("{0,9}", cykWhMiavg[cy, j, iTRK].ToString("0.000000"));
+                        s = s + "\t" + string.Format("{0,9}", cykWhMiavg[cy, j, iCMB].ToString("0.000000"));
                     }
                     lgCycResults.WriteToTextFile(s);
                 }
