@@ -567,7 +567,7 @@ namespace ClientUI
                 ConfigureGrids();
 
                 this.grdT.DataSource = DataAccess.DataHandler.dsVGHG.TechPack;
-                ConfigureGrid();
+                ConfigureTechPackGrid();
 
                 if (DataAccess.DataHandler.dsVGHG.Vehicle.Rows.Count > 0 && DataAccess.DataHandler.dsVGHG.TechPack.Rows.Count > 0)
                 {
@@ -616,9 +616,6 @@ namespace ClientUI
             {
                 MessageBox.Show(xslFile + ": " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            finally
-            {
-            }
         }
 
         /// <summary>
@@ -632,7 +629,7 @@ namespace ClientUI
             Common.Global.sw.Start("10 - All scenarios execution");
             this.Cursor = Cursors.WaitCursor;
 
-            DataAccess.Scenario spaScenario = new DataAccess.Scenario();
+            DataAccess.Scenario scenario = new DataAccess.Scenario();
             Driver driver = new Driver();
 
              // Initialize the Merged SummaryOutputDataSet
@@ -641,9 +638,9 @@ namespace ClientUI
             FilepathList = new System.Collections.Generic.List<string>();
             ScenarioNameList = new System.Collections.Generic.List<string>();
 
-            int[] scenarios = spaScenario.GetIDs();
+            int[] scenarios = scenario.GetIDs();
 
-            numberOfScenarios = float.Parse(scenarios.Length.ToString());
+            numberOfScenarios = scenarios.Length;
 
             for (int i=1; i<scenarios.Length; i++) 
             {
@@ -666,17 +663,17 @@ namespace ClientUI
                                 
                 Common.Global.sw.Stop("15 - Total for scenario: " + scenarioName);
 
-                updateProgressBar(float.Parse(i.ToString()) + 1);
+                updateProgressBar(i + 1);
             }
             
             Common.Global.sw.Start("80 - Generate summary xls");
             GenerateSummaryOutputResultsFile();
             Common.Global.sw.Stop("80 - Generate summary xls");
 
-            string outputDirectory = ClientUI.Properties.Settings.Default.OutputDirectory.ToString() + "\\";  
+            string outputDirectory = ClientUI.Properties.Settings.Default.OutputDirectory + "\\";  
 
             if (!outputDirectory.ToLower().Equals(".\\output\\") && 
-                !outputDirectory.ToLower().Equals(outputPath.ToString().ToLower()))
+                !outputDirectory.ToLower().Equals(outputPath.ToLower()))
             {
                 copyFilesToOutputDirectory();
             }else{progressBar.Value = 100;}
@@ -740,10 +737,8 @@ namespace ClientUI
 
             if (summary_output_results.ToLower().Equals("y"))
             {
-                System.Data.DataTable table = new System.Data.DataTable();
+                System.Data.DataTable table = DataAccess.DataHandler.dsVGHG.CycleResult;
                 System.Data.DataColumn column = new System.Data.DataColumn();
-
-                table = DataAccess.DataHandler.dsVGHG.CycleResult;
 
                 try
                 {
@@ -992,7 +987,7 @@ namespace ClientUI
             #endregion grdV 
         }
 
-        private void ConfigureGrid()
+        private void ConfigureTechPackGrid()
         {
             DataGridViewCellStyle hdrStyle = new DataGridViewCellStyle();
             hdrStyle.BackColor = Color.DarkGray;
@@ -1025,10 +1020,10 @@ namespace ClientUI
 
             if (fdb.ShowDialog() == DialogResult.OK)
             {
-                Console.WriteLine(ClientUI.Properties.Settings.Default.OutputDirectory.ToString());
-                ClientUI.Properties.Settings.Default.OutputDirectory = fdb.SelectedPath.ToString();
+                Console.WriteLine(ClientUI.Properties.Settings.Default.OutputDirectory);
+                ClientUI.Properties.Settings.Default.OutputDirectory = fdb.SelectedPath;
                 ClientUI.Properties.Settings.Default.Save();
-                lblOutputDir.Text = "Output directory: " + ClientUI.Properties.Settings.Default.OutputDirectory.ToString();
+                lblOutputDir.Text = "Output directory: " + ClientUI.Properties.Settings.Default.OutputDirectory;
             }
         }
 
@@ -1081,7 +1076,7 @@ namespace ClientUI
         private void GenerateSummaryOutputResultsFile()
         {
             string strSummaryOutputResults = ClientUI.Properties.Settings.Default.summary_output_results;
-            string outputDirectory = ClientUI.Properties.Settings.Default.OutputDirectory.ToString() + "\\";  
+            string outputDirectory = ClientUI.Properties.Settings.Default.OutputDirectory + "\\";  
 
             if (strSummaryOutputResults.ToLower().Equals("y"))
             {
@@ -1104,7 +1099,7 @@ namespace ClientUI
         private void copyFilesToOutputDirectory()
         {
 
-            string outputDirectory = ClientUI.Properties.Settings.Default.OutputDirectory.ToString();
+            string outputDirectory = ClientUI.Properties.Settings.Default.OutputDirectory;
             string strSummaryOutputResults = ClientUI.Properties.Settings.Default.summary_output_results;
 
             try
@@ -1116,7 +1111,7 @@ namespace ClientUI
 
                 for (int i = 0; i < FilepathList.Count; i++ )
                 {
-                    updateProgressBar(float.Parse(i.ToString()) + 1);
+                    updateProgressBar(i + 1);
                     string state = System.Convert.ToString(i + 1 );
                     string scenarios = System.Convert.ToString(FilepathList.Count);
                     sstS.Items[0].Text = "Copying scenario " + state + "/" + scenarios;
