@@ -63,7 +63,7 @@ namespace Model
                 }
                 if (nextPack > 0)
                 {
-                    TARFs[v] = (double)vehicles[v].TechPacks[nextPack].TARF;
+                    TARFs[v] = vehicles[v].TechPacks[nextPack].TARF;
                 }
                 else
                 {
@@ -163,7 +163,7 @@ namespace Model
 
             if (tsales > 0) avgco2 = tco2wt / tsales;
 
-            return (double)Math.Round(avgco2, 2);
+            return Math.Round(avgco2, 2);
         }
 
         public double ComputeAvgkWHMi(List<Vehicle> vehicles, int fi, int cy)
@@ -202,10 +202,10 @@ namespace Model
             }
             int thisNo = v.GetLastTechPack(v.TechPacks);
             int prevNo = v.GetPrevTechPack(thisNo, v.TechPacks);
-            double Co2Imp = v.Co2t[prevNo, 0] - v.Co2t[thisNo, 0];
+            double Co2Imp = v.Co2t[prevNo, WT] - v.Co2t[thisNo, WT];
             SCo2_hat = (Co2avg_p * Sales_tot - Co2Imp * v.cycleSales[cy]) / Sales_tot;
 
-            return (double)Math.Round(SCo2_hat,2);
+            return Math.Round(SCo2_hat,2);
         }
 
         public double CalcAvgkWhMi(double kWhMiavg_p, Vehicle v,
@@ -249,7 +249,7 @@ namespace Model
 
             fwCo2avg = (carvmt * carCo2avg + trkvmt * trkCo2avg) / (carvmt + trkvmt);
 
-            return (double)Math.Round(fwCo2avg, 2);
+            return Math.Round(fwCo2avg, 2);
         }
 
         public double Compute2FWAvgkWhMi(List<Vehicle> cars, double carkWhMiavg,
@@ -278,8 +278,8 @@ namespace Model
 
         public void IsTargetMet(double actual, double target)
         {
-            target = (double)Math.Round(target, 2);
-            actual = (double)Math.Round(actual, 2);
+            target = Math.Round(target, 2);
+            actual = Math.Round(actual, 2);
             _isTargetMet = (actual <= target);
             _isOverComply = (target - actual >= 1);
         }
@@ -339,7 +339,6 @@ namespace Model
             {
                 Sales_tot += vehicles[v].cycleSales[cy];
             }
-            TechPack tp = new TechPack();
             int prevNo = lv.GetPrevTechPack(np, lv.TechPacks);
             adjCo2 = ((Co2avg[2] - Co2avg[1]) * Sales_tot + lv.Co2t[prevNo, WT] * lv.cycleSales[cy]) / lv.cycleSales[cy];
             adjCo2 = Math.Round(adjCo2, 2);

@@ -215,7 +215,7 @@ namespace Model
             for (int v = 1; v < vehicles.Count; v++)
             {
                 double sales = vehicles[v].cycleSales[cy];
-                double fp = (double)vehicles[v].footPrint;
+                double fp = vehicles[v].footPrint;
                 //' Compute value of Ri for each Vehicle
                 if (fp < xmin)
                 {
@@ -278,7 +278,7 @@ namespace Model
                     {
                         sales = vehicles[v].cycleSales[cy];
                         fp = vehicles[v].footPrint;
-                        j = (double)Math.Exp((fp - c) / d);
+                        j = Math.Exp((fp - c) / d);
                         j = j / (1 + j);
                         inCo2i += sales * (h + i * j);
                     }
@@ -291,7 +291,7 @@ namespace Model
                     {
                         sales = vehicles[v].cycleSales[cy];
                         fp = vehicles[v].footPrint;
-                        j = (double)Math.Exp((fp - c) / d);
+                        j = Math.Exp((fp - c) / d);
                         j = j / (1 + j);
                         inCo2i += sales * (h + i * j);
                     }
@@ -330,8 +330,8 @@ namespace Model
             for (int v = 1; v < vehicles.Count; v++)
             {
                 double sales = vehicles[v].cycleSales[cy];
-                double fp = (double)vehicles[v].footPrint;
-                double tc = (double)vehicles[v].towingCapacity;
+                double fp = vehicles[v].footPrint;
+                double tc = vehicles[v].towingCapacity;
                 if (fp < xmin)
                 {
                     c = a + tc * e;

@@ -131,7 +131,7 @@ namespace Model
                         {
                             tp_tarf = 0;
                         }
-                        tpgMi = (double)tp_tarf * 1000;
+                        tpgMi = tp_tarf * 1000;
                         break;
                     case 3:
                         if (supCost > 0)
@@ -142,7 +142,7 @@ namespace Model
                         {
                             tp_tarf = 0;
                         }
-                        tpgMi = (double)tp_tarf * 1000;
+                        tpgMi = tp_tarf * 1000;
                         break;
                 }
             }

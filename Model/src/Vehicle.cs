@@ -38,7 +38,6 @@ namespace Model
                 TechPack tech = new TechPack();
                 int maxTechPackID = tech.GetPackCountForCycleAndTypeNo(cy, this.typeNo);
                 int fuelCount = _fuel.Count;
-                int j = _fuel.GetIndex(this.fuelTyper);
 
                 tpCo2t = new double[maxTechPackID + 1, 4];
                 tpCo2t[WT, 3] = this.tpCo2r;
