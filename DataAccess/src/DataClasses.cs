@@ -25,15 +25,15 @@ namespace DataAccess
 			int i = 1;
 			foreach (VGHGDS.VehicleUseRow row in rows)
 			{
-				double b1 = 0, b2 = 0, b3 = 0, b4 = 0;
+				double carMiles = 0, carSurvival = 0, truckMiles = 0, truckSurvival = 0;
 				if (row != null)
 				{
-					if (!String.IsNullOrEmpty(row.CarVMT)) b1 = Double.Parse(row.CarVMT);
-					if (!String.IsNullOrEmpty(row.TruckVMT)) b3 = Double.Parse(row.TruckVMT);
-					if (!String.IsNullOrEmpty(row.CarSVR)) b2 = Double.Parse(row.CarSVR);
-					if (!String.IsNullOrEmpty(row.TruckSVR)) b4 = Double.Parse(row.TruckSVR);
-					_carVMT[i] = b1 * b2;
-					_truckVMT[i] = b3 * b4;
+					if (!String.IsNullOrEmpty(row.CarVMT)) carMiles = Double.Parse(row.CarVMT);
+					if (!String.IsNullOrEmpty(row.TruckVMT)) truckMiles = Double.Parse(row.TruckVMT);
+					if (!String.IsNullOrEmpty(row.CarSVR)) carSurvival = Double.Parse(row.CarSVR);
+					if (!String.IsNullOrEmpty(row.TruckSVR)) truckSurvival = Double.Parse(row.TruckSVR);
+					_carVMT[i] = carMiles * carSurvival;
+					_truckVMT[i] = truckMiles * truckSurvival;
 					i = i + 1;
 				}
 			}
@@ -542,45 +542,41 @@ namespace DataAccess
 			VGHGDS.VehicleRow[] rows = (VGHGDS.VehicleRow[])dbds.Vehicle.Select(rowFilter);
 			foreach (VGHGDS.VehicleRow row in rows)
 			{
-				double b1 = 0, b2 = 0, b3 = 0, b4 = 0, b5 = 0;
+				double sales = 0;
 				if (row != null)
 				{
 					switch (cy)
 					{
 						case 1:
-							b1 = Double.Parse(row.AnnualSalesCycle1);
+							sales = Double.Parse(row.AnnualSalesCycle1);
 							break;
 						case 2:
-							b1 = Double.Parse(row.AnnualSalesCycle2);
+							sales = Double.Parse(row.AnnualSalesCycle2);
 							break;
 						case 3:
-							b1 = Double.Parse(row.AnnualSalesCycle3);
+							sales = Double.Parse(row.AnnualSalesCycle3);
 							break;
 						case 4:
-							b1 = Double.Parse(row.AnnualSalesCycle4);
+							sales = Double.Parse(row.AnnualSalesCycle4);
 							break;
 						case 5:
 							if (!String.IsNullOrEmpty(row.AnnualSalesCycle5)) 
-                                b2 = Double.Parse(row.AnnualSalesCycle5);
-							b1 = b2;
+                                sales = Double.Parse(row.AnnualSalesCycle5);
 							break;
 						case 6:
 							if (!String.IsNullOrEmpty(row.AnnualSalesCycle6)) 
-                                b3 = Double.Parse(row.AnnualSalesCycle6);
-							b1 = b3;
+                                sales = Double.Parse(row.AnnualSalesCycle6);
 							break;
 						case 7:
 							if (!String.IsNullOrEmpty(row.AnnualSalesCycle7)) 
-                                b4 = Double.Parse(row.AnnualSalesCycle7);
-							b1 = b4;
+                                sales = Double.Parse(row.AnnualSalesCycle7);
 							break;
 						case 8:
 							if (!String.IsNullOrEmpty(row.AnnualSalesCycle8)) 
-                                b5 = Double.Parse(row.AnnualSalesCycle8);
-							b1 = b5;
+                                sales = Double.Parse(row.AnnualSalesCycle8);
 							break;
 					}
-					cySales += b1;
+					cySales += sales;
 				}
 			}
 			return cySales;
@@ -1396,8 +1392,8 @@ namespace DataAccess
 				_ED = Double.Parse(row.EnergyDensity);
 				_CD = Double.Parse(row.CarbonDensity);
 				_CAFEEqvx = Double.Parse(row.CAFEEquivFactor);
-				double pnc13a = Double.Parse(row.PriceYear20) * 1.005;
-				double pnc13b = Double.Parse(row.PriceYear20) * 1.01;
+				double priceYears21To30 = Double.Parse(row.PriceYear20) * 1.005;
+				double priceYears31To40 = Double.Parse(row.PriceYear20) * 1.01;
 				double[] prc =
 					{0.0, Double.Parse(row.PriceYear1),Double.Parse(row.PriceYear2),
 					 Double.Parse(row.PriceYear3),Double.Parse(row.PriceYear4),
@@ -1409,8 +1405,8 @@ namespace DataAccess
 					 Double.Parse(row.PriceYear15),Double.Parse(row.PriceYear16),
 					 Double.Parse(row.PriceYear17),Double.Parse(row.PriceYear18),
 					 Double.Parse(row.PriceYear19),Double.Parse(row.PriceYear20),
-					 pnc13a,pnc13a,pnc13a,pnc13a,pnc13a,pnc13a,pnc13a,pnc13a,pnc13a,pnc13a,
-					 pnc13b,pnc13b,pnc13b,pnc13b,pnc13b,pnc13b,pnc13b,pnc13b,pnc13b,pnc13b};
+					 priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,priceYears21To30,
+					 priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40,priceYears31To40};
 				_price = prc;
 			}
 			else

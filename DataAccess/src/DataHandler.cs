@@ -299,18 +299,18 @@ namespace DataAccess
         public void LoadVehicleTable(string filename)
         {
             string connString = this.connString1 + filename + this.connString2;
-            string vehcicleTable = null;
+            string vehicleTable = null;
             DataTable tempTable = null;
-            OleDbConnection openExcelIPC = new OleDbConnection(connString);
+            OleDbConnection openExcelVehicle = new OleDbConnection(connString);
 
             try
             {
-                openExcelIPC.Open();
-                OleDbDataAdapter adaptOpenIPC = new OleDbDataAdapter();
-                adaptOpenIPC.SelectCommand = new OleDbCommand("SELECT * FROM [Vehicle$]", openExcelIPC);
-                vehcicleTable = "VehicleTemp";
-                adaptOpenIPC.Fill(_dsVGHG, vehcicleTable);
-                tempTable = _dsVGHG.Tables[vehcicleTable];
+                openExcelVehicle.Open();
+                OleDbDataAdapter adaptOpenVehicle = new OleDbDataAdapter();
+                adaptOpenVehicle.SelectCommand = new OleDbCommand("SELECT * FROM [Vehicle$]", openExcelVehicle);
+                vehicleTable = "VehicleTemp";
+                adaptOpenVehicle.Fill(_dsVGHG, vehicleTable);
+                tempTable = _dsVGHG.Tables[vehicleTable];
 
                 if (tempTable.Columns[0].ColumnName.ToLower() == "vehicle index no" &&
                 tempTable.Columns[14].ColumnName.ToLower() == "annual sales - cycle 8" &&
@@ -348,8 +348,8 @@ namespace DataAccess
             }
             finally
             {
-                if (tempTable != null) _dsVGHG.Tables.Remove(vehcicleTable);
-                openExcelIPC.Close();
+                if (tempTable != null) _dsVGHG.Tables.Remove(vehicleTable);
+                openExcelVehicle.Close();
             }
         }
 
