@@ -137,8 +137,8 @@ namespace ClientUI
           if (fleetType == (int)Common.Scenario.FleetType.OneFleet)
           {
             // Single Fleet Mode
-            carCo2 = mf.ComputeAvgCo2(vehicles, 0, cycle);
-            carKwH = mf.ComputeAvgkWHMi(vehicles, 0, cycle);
+            carCo2 = mf.ComputeAvgCo2(vehicles, WT, cycle);
+            carKwH = mf.ComputeAvgkWHMi(vehicles, WT, cycle);
 
             mf.Co2trg    = co2trg;
             mf.Co2avg    = carCo2;
@@ -154,10 +154,10 @@ namespace ClientUI
             if (hv.Count == 1)
               continue;
             trkTrg = sn.ComputeTarget(hv, "T", cycle);
-            carCo2 = mf.ComputeAvgCo2(lv, 0, cycle);
-            trkCo2 = mf.ComputeAvgCo2(hv, 0, cycle);
-            carKwH = mf.ComputeAvgkWHMi(lv, 0, cycle);
-            trkKwH = mf.ComputeAvgkWHMi(hv, 0, cycle);
+            carCo2 = mf.ComputeAvgCo2(lv, WT, cycle);
+            trkCo2 = mf.ComputeAvgCo2(hv, WT, cycle);
+            carKwH = mf.ComputeAvgkWHMi(lv, WT, cycle);
+            trkKwH = mf.ComputeAvgkWHMi(hv, WT, cycle);
 
             // Check if trading is allowed
             if (sn.tradeLimit > 0)
@@ -269,8 +269,8 @@ namespace ClientUI
         // Check if all packs have been used / applied.
         if(!topv.AllPacksUsed)
         {
-          mf.Co2avg   = mf.ComputeAvgCo2(vehicles, 0, cy);
-          mf.kWhMiavg = mf.ComputeAvgkWHMi(vehicles, 0, cy);
+          mf.Co2avg   = mf.ComputeAvgCo2(vehicles, WT, cy);
+          mf.kWhMiavg = mf.ComputeAvgkWHMi(vehicles, WT, cy);
 
           sr.Update(topv);
 
@@ -306,8 +306,8 @@ namespace ClientUI
 
           AdjustForOverComply(vehicles, topv, cy, mf.Co2trg);
 
-          mf.Co2avg   = mf.ComputeAvgCo2(vehicles, 0, cy);
-          mf.kWhMiavg = mf.ComputeAvgkWHMi(vehicles, 0, cy);
+          mf.Co2avg   = mf.ComputeAvgCo2(vehicles, WT, cy);
+          mf.kWhMiavg = mf.ComputeAvgkWHMi(vehicles, WT, cy);
 
           mf.TotTechCost  = mf.TotTechCost + topv.TechPacks[v_pack].TotCost;
           if (topv.fleetType == "C") mf.carTechCost = mf.carTechCost + topv.TechPacks[v_pack].TotCost;
@@ -343,11 +343,11 @@ namespace ClientUI
       bool isTrkLowLimMet = false;
       bool isOverComply   = false;
 
-      mf.carCo2avg[1] = mf.ComputeAvgCo2(cars, 0, cy);
-      mf.trkCo2avg[1] = mf.ComputeAvgCo2(trucks, 0, cy);
+      mf.carCo2avg[1] = mf.ComputeAvgCo2(cars, WT, cy);
+      mf.trkCo2avg[1] = mf.ComputeAvgCo2(trucks, WT, cy);
 
-      mf.carkWhMiavg[1] = mf.ComputeAvgkWHMi(cars, 0, cy);
-      mf.trkkWhMiavg[1] = mf.ComputeAvgkWHMi(trucks, 0, cy);
+      mf.carkWhMiavg[1] = mf.ComputeAvgkWHMi(cars, WT, cy);
+      mf.trkkWhMiavg[1] = mf.ComputeAvgkWHMi(trucks, WT, cy);
 
       if (mf.carCo2avg[1] < mf.carLoLimit) mf.carCo2avg[1] = mf.carLoLimit;
       if (mf.trkCo2avg[1] < mf.trkLoLimit) mf.trkCo2avg[1] = mf.trkLoLimit;
@@ -727,13 +727,13 @@ namespace ClientUI
         {
           TechPack tp = v.TechPacks[ti];
 
-          double refrigCO2Equiv = re.ComputeGWPFactor(v.refrigType[ti], v.refrigType[tp.techApp]);
+          double potGWPfactor = re.ComputeGWPFactor(v.refrigType[ti], v.refrigType[tp.techApp]);
 
           double potCo2       = v.tpCo2t[tp.techApp, 2];
           double potCo2_adj   = v.tpCo2t[tp.techApp, 2] * (1.0 - tp.AIE);
 
           double potRCo2      = v.rfCo2t[tp.techApp];
-          double potRCo2_adj  = v.rfCo2t[tp.techApp] * tp.refrigEff * refrigCO2Equiv;
+          double potRCo2_adj  = v.rfCo2t[tp.techApp] * tp.refrigEff * potGWPfactor;
 
           double bkWhMi       = v.kWhMi[tp.techApp, 2];
           double pkWhMi       = v.kWhMi[ti, 2];

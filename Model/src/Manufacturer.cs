@@ -168,10 +168,10 @@ namespace Model
 
         public double ComputeAvgkWHMi(List<Vehicle> vehicles, int fi, int cy)
         {
-            double avgKMKH = 0;
+            double avgkWhMi = 0;
 
             double tsales = 0;
-            double tkmkwh = 0;
+            double tkWhMiwt = 0;
             double mksales = 0;
 
             for (int v = 1; v < vehicles.Count; v++)
@@ -181,12 +181,12 @@ namespace Model
                 mksales = 0;
                 mksales += vh.cycleSales[cy] * vh.kWhMi[thisNo, 3];
                 tsales += vh.cycleSales[cy];
-                tkmkwh += mksales;
+                tkWhMiwt += mksales;
             }
 
-            if (tsales > 0) avgKMKH = tkmkwh / tsales;
+            if (tsales > 0) avgkWhMi = tkWhMiwt / tsales;
 
-            return avgKMKH;
+            return avgkWhMi;
         }
             
         public double CalculateAvgCo2(double Co2avg_p, Vehicle v,
@@ -256,7 +256,7 @@ namespace Model
             List<Vehicle> trucks, double trkkWhMiavg, int cy)
         {
             VehicleUse vUse = new VehicleUse();
-            double fwCo2avg = 0;
+            double fwkWhMiavg = 0;
 
             double carvmt = 0;
             for (int c = 1; c < cars.Count; c++)
@@ -271,9 +271,9 @@ namespace Model
             }
             trkvmt *= vUse.totTruckVMT;
 
-            fwCo2avg = (carvmt * carkWhMiavg + trkvmt * trkkWhMiavg) / (carvmt + trkvmt);
+            fwkWhMiavg = (carvmt * carkWhMiavg + trkvmt * trkkWhMiavg) / (carvmt + trkvmt);
 
-            return fwCo2avg;
+            return fwkWhMiavg;
         }
 
         public void IsTargetMet(double actual, double target)
